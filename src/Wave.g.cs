@@ -31,17 +31,16 @@ public extern static std.bq* StringListAt(std.im* p0, ulong p1);
 [SuppressUnmanagedCodeSecurity]
 public extern static ulong RangeSize(Innovative.gw* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 public extern static sbyte* StringCStr(std.bq* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 public extern static double log10(double p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 public extern static double tan(double p0);

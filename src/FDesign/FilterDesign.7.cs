@@ -6,6 +6,19 @@ namespace FDesign
 {
     public partial class FilterDesign : Form
     {
+        public FilterDesign()
+        {
+            InitializeComponent();
+        }
+
+        private void dkg()
+        {
+            if (components != null)
+            {
+                components.Dispose();
+            }
+        }
+
         /// <summary>
         /// Depth-first search that checks each control before its children and returns the first
         /// match in collection order, or null when none matches.
