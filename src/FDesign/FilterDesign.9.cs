@@ -85,17 +85,17 @@ namespace FDesign
 
         private unsafe void buttonLaserLoadToCard_Click(object sender, EventArgs e)
         {
-            string[] words = { "textBoxScalingNumFOF", "textBoxScalingDenFOF", "textBoxNumGainTcFOF", "textBoxNumDel1TcFOF", "textBoxDenDel1TcFOF" };
+            string[] boxes = { "textBoxScalingNumFOF", "textBoxScalingDenFOF", "textBoxNumGainTcFOF", "textBoxNumDel1TcFOF", "textBoxDenDel1TcFOF" };
             uint[] data = new uint[44];
             for (int n = 1; n <= 6; n++)
             {
                 if (!((CheckBox)recursiveControlFinder("checkBoxUseFOF" + n, this.Controls)).Checked)
                     continue;
                 data[6 * (n - 1)] = 1;
-                for (int i = 0; i < words.Length; i++)
+                for (int i = 0; i < boxes.Length; i++)
                 {
                     int value;
-                    if (!int.TryParse(Box(words[i], n).Text, out value))
+                    if (!int.TryParse(Box(boxes[i], n).Text, out value))
                     {
                         Log("FOF" + n + ": calculate its digital filter before loading to card");
                         return;
