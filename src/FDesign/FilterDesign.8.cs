@@ -26,14 +26,19 @@ namespace FDesign
             return false;
         }
 
-        // The Text of the checked filter type: the radio buttons beside the stage's Lowpass button.
-        private string FilterType(int n)
+        // The Text of the checked radio button among the container's controls; null when none is.
+        private static string CheckedText(Control container)
         {
-            Control lowpass = recursiveControlFinder(n == 1 ? "radioButtonLpFOF1" : "radioButtonLowpassFOF" + n, this.Controls);
-            foreach (Control c in lowpass.Parent.Controls)
+            foreach (Control c in container.Controls)
                 if (c is RadioButton && ((RadioButton)c).Checked)
                     return c.Text;
             return null;
+        }
+
+        // The checked filter type: the radio buttons beside the stage's Lowpass button.
+        private string FilterType(int n)
+        {
+            return CheckedText(recursiveControlFinder(n == 1 ? "radioButtonLpFOF1" : "radioButtonLowpassFOF" + n, this.Controls).Parent);
         }
 
         // A2, A1, B2, B1 from the stage's specification, each corner frequency (rad/s) passed

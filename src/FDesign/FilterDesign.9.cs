@@ -18,10 +18,7 @@ namespace FDesign
         // What a group receives data from: the Text of its checked radio button, None when none is.
         private string Source(string group)
         {
-            foreach (Control c in recursiveControlFinder("groupBox" + group, this.Controls).Controls)
-                if (c is RadioButton && ((RadioButton)c).Checked)
-                    return c.Text;
-            return "None";
+            return CheckedText(recursiveControlFinder("groupBox" + group, this.Controls)) ?? "None";
         }
 
         // The chain that feeds a DAC; a stage takes only ADCs and lower-numbered stages, so it ends.
@@ -61,10 +58,11 @@ namespace FDesign
 
         private void SavePreset(int preset)
         {
+            string file = PresetFile(preset);
             try
             {
-                File.WriteAllText(PresetFile(preset), getData());
-                Log("Preset " + preset + " saved to " + PresetFile(preset));
+                File.WriteAllText(file, getData());
+                Log("Preset " + preset + " saved to " + file);
             }
             catch (Exception ex)
             {
@@ -74,13 +72,14 @@ namespace FDesign
 
         private void LoadPreset(int preset)
         {
-            if (!File.Exists(PresetFile(preset)))
+            string file = PresetFile(preset);
+            if (!File.Exists(file))
             {
-                Log("Preset " + preset + ": " + PresetFile(preset) + " not found");
+                Log("Preset " + preset + ": " + file + " not found");
                 return;
             }
-            loadPreset(File.ReadAllText(PresetFile(preset)));
-            Log("Preset " + preset + " loaded from " + PresetFile(preset));
+            loadPreset(File.ReadAllText(file));
+            Log("Preset " + preset + " loaded from " + file);
         }
 
         private unsafe void buttonLaserLoadToCard_Click(object sender, EventArgs e)
