@@ -119,9 +119,9 @@ namespace FDesign
                 && int.TryParse(Box("textBoxScalingNumFOF", n).Text, out scalingNum)
                 && int.TryParse(Box("textBoxScalingDenFOF", n).Text, out scalingDen))
             {
-                Box("textBoxNumGainTcFOF", n).Text = ((int)Math.Round(gain * Math.Pow(2, scalingNum))).ToString();
-                Box("textBoxNumDel1TcFOF", n).Text = ((int)Math.Round(num * Math.Pow(2, scalingDen))).ToString();
-                Box("textBoxDenDel1TcFOF", n).Text = ((int)Math.Round(den * Math.Pow(2, scalingDen))).ToString();
+                Box("textBoxNumGainTcFOF", n).Text = ((long)Math.Round(gain * Math.Pow(2, scalingNum))).ToString();
+                Box("textBoxNumDel1TcFOF", n).Text = ((long)Math.Round(num * Math.Pow(2, scalingDen))).ToString();
+                Box("textBoxDenDel1TcFOF", n).Text = ((long)Math.Round(den * Math.Pow(2, scalingDen))).ToString();
             }
             else
                 ClearIntegerForm(n);

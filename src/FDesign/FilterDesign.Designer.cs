@@ -32,6 +32,12 @@ namespace FDesign
 
             data += this.textBoxScalingDenFOF1.Name + " " + this.textBoxScalingDenFOF1.Text + "\r\n";
 
+            // FOF1's other filter types, before its integer form: the phase lead/lag buttons clear it when they change.
+            data += this.radioButtonIvnLpFOF1.Name + " " + this.radioButtonIvnLpFOF1.Checked.ToString() + "\r\n";
+            data += this.radioButtonInvHpFOF1.Name + " " + this.radioButtonInvHpFOF1.Checked.ToString() + "\r\n";
+            data += this.radioButtonPLeadFOF1.Name + " " + this.radioButtonPLeadFOF1.Checked.ToString() + "\r\n";
+            data += this.radioButtonPLagFOF1.Name + " " + this.radioButtonPLagFOF1.Checked.ToString() + "\r\n";
+
             data += this.textBoxNumGainTcFOF1.Name + " " + this.textBoxNumGainTcFOF1.Text + "\r\n";
 
             data += this.textBoxNumDel1TcFOF1.Name + " " + this.textBoxNumDel1TcFOF1.Text + "\r\n";

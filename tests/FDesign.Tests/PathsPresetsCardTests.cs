@@ -39,6 +39,14 @@ namespace FDesign.Tests
                     w.Click("radioButtonHighpassFOF2");
                     w.Click("radioButtonDAC0_ADC1");
                     w.Click("checkBoxUseFOF2");
+                    w.Click("radioButtonPLeadFOF1");
+                    w.Type("textBoxAmpPassFOF1", "-6");
+                    w.Type("textBoxFreqPassFOF1", "1000");
+                    w.Type("textBoxFreqStopFOF1", "10000");
+                    w.Type("textBoxScalingNumFOF1", "20");
+                    w.Type("textBoxScalingDenFOF1", "14");
+                    w.Click("buttonCalcDigitalFOF1");
+                    string gainFOF1 = w.Text("textBoxNumGainTcFOF1");
                     w.Click("buttonSetPreset3");
                     Assert.Contains(Path.Combine(dir, "Preset3.txt"), w.Log);
 
@@ -47,6 +55,7 @@ namespace FDesign.Tests
                     w.Click("radioButtonLowpassFOF2");
                     w.Click("radioButtonDAC0_FOF1");
                     w.Click("checkBoxUseFOF2");
+                    w.Click("radioButtonLpFOF1");
                     w.Click("buttonPreset3");
 
                     Assert.Equal("10000", w.Text("textBoxFreqPassFOF2"));
@@ -57,6 +66,9 @@ namespace FDesign.Tests
                     Assert.True(w.Get<CheckBox>("checkBoxUseFOF2").Checked);
                     Assert.Equal("FOF2", w.Get<TabPage>("tabPageFOF2").Text);
                     Assert.Equal("DAC0 <- ADC1", w.Get<Label>("labelDAC0path").Text);
+                    Assert.True(w.Get<RadioButton>("radioButtonPLeadFOF1").Checked);
+                    Assert.NotEqual("", gainFOF1);
+                    Assert.Equal(gainFOF1, w.Text("textBoxNumGainTcFOF1"));
                 }
             }
             finally

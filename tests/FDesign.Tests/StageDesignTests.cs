@@ -35,6 +35,10 @@ namespace FDesign.Tests
                 Assert.Equal("16384", w.Text("textBoxNumDel1TcFOF2"));
                 Assert.Equal("-16128", w.Text("textBoxDenDel1TcFOF2"));
 
+                // 1 * 2^31 doesn't fit in 32 bits: shown as it is, not wrapped to -2^31
+                w.Type("textBoxScalingDenFOF2", "31");
+                Assert.Equal("2147483648", w.Text("textBoxNumDel1TcFOF2"));
+
                 w.Type("textBoxScalingDenFOF2", "");
                 Assert.Equal("", w.Text("textBoxNumGainTcFOF2"));
                 Assert.Equal("", w.Text("textBoxDenDel1TcFOF2"));
