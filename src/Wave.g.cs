@@ -9,95 +9,76 @@ internal unsafe partial class Module1
 {
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
-public extern static ulong FlagListSize(std.iq* p0);
+public extern static ulong FlagListSize(std.iq* list);
 
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
-public extern static sbyte* FlagListAt(std.iq* p0, ulong p1);
+public extern static sbyte* FlagListAt(std.iq* list, ulong index);
 
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
-public extern static sbyte* FlagListItem(std.iq* p0, ulong p1);
+public extern static sbyte* FlagListItem(std.iq* list, ulong index);
 
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
-public extern static ulong StringListSize(std.im* p0);
+public extern static ulong StringListSize(std.im* list);
 
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
-public extern static std.bq* StringListAt(std.im* p0, ulong p1);
+public extern static std.bq* StringListAt(std.im* list, ulong index);
 
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
-public extern static ulong RangeSize(Innovative.gw* p0);
+public extern static ulong RangeSize(Innovative.gw* range);
 
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
-public extern static sbyte* StringCStr(std.bq* p0);
+public extern static sbyte* StringCStr(std.bq* str);
 
 [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
-public extern static double log10(double p0);
+public extern static double log10(double x);
 
 [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
-public extern static double tan(double p0);
+public extern static double tan(double x);
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool ApplicationIoFlag(ApplicationIo* e)
+internal static bool ApplicationIoFlag(ApplicationIo* io)
 {
-bool r;
-	r = false;
-	return r;
+	return false;
 }
 
-internal static int ApplicationIoChannels(ApplicationIo* e)
+internal static int ApplicationIoChannels(ApplicationIo* io)
 {
-int r = 4;
-	return r;
+	return 4;
 }
 
-internal static void ApplicationIoUpdate(ApplicationIo* e)
+internal static void ApplicationIoUpdate(ApplicationIo* io)
 {
 }
 
 internal static double FilterCutoff(double a_pass, double a_stop, double f_stop, double order)
 {
-double e;
-		double r;
-		double s;
-	double t = log10((global::System.Math.Pow(10d, (-0.1 * a_stop)) - 1d) / (global::System.Math.Pow(10d, (-0.1 * a_pass)) - 1d));
-	s = global::System.Math.Pow(10d, (t / (2d * order)));
-	r = f_stop / s;
-	e = r;
-	return e;
+	double logRatio = log10((Math.Pow(10d, -0.1 * a_stop) - 1d) / (Math.Pow(10d, -0.1 * a_pass) - 1d));
+	return f_stop / Math.Pow(10d, logRatio / (2d * order));
 }
 
 internal static double FilterOrder(double a_pass, double a_stop, double freq_pass, double freq_stop)
 {
-double e;
-	double r = log10((global::System.Math.Pow(10d, (-0.1 * a_stop)) - 1d) / (global::System.Math.Pow(10d, (-0.1 * a_pass)) - 1d)) / (2d * log10(freq_stop / freq_pass));
-	e = r;
-	return e;
+	return log10((Math.Pow(10d, -0.1 * a_stop) - 1d) / (Math.Pow(10d, -0.1 * a_pass) - 1d)) / (2d * log10(freq_stop / freq_pass));
 }
 
 internal static double PrewarpFrequency(double freq, double f_sample)
 {
-double e;
-		double r;
-		double s;
-	s = freq / f_sample;
-	r = 2d * f_sample * tan(s / 2d);
-	e = r;
-	return e;
+	return 2d * f_sample * tan(freq / f_sample / 2d);
 }
 
 internal static string ToManagedString(std.bq* src)
 {
-string e = new string(StringCStr(src));
-		return e;
+	return new string(StringCStr(src));
 }
 
 internal static void ClearControl(TextBox control)
@@ -112,14 +93,12 @@ internal static void SetControl(TextBox control, std.bq* @var)
 
 internal static void SetControl(NumericUpDown control, uint* @var)
 {
-decimal e = (decimal)*@var;
-	control.Value = e;
+	control.Value = *@var;
 }
 
 internal static void SetControl(NumericUpDown control, int* @var)
 {
-decimal e = (decimal)*@var;
-	control.Value = e;
+	control.Value = *@var;
 }
 
 internal static void GetControl(VScrollBar control, int* @var)
@@ -148,8 +127,7 @@ internal static void SetControl(Label control, std.bq* @var)
 
 internal static ulong ItemCount(ComboBox control)
 {
-ulong e = (ulong)control.Items.Count;
-	return e;
+	return (ulong)control.Items.Count;
 }
 
 internal static void AddItem(ComboBox control, std.bq* @var)
@@ -201,24 +179,12 @@ internal static void GetControl(RadioButton control, bool* @var)
 
 internal static void SetControl(RadioButton control, sbyte @var)
 {
-bool e;
-	if (@var != 0) {
-e = true;
-	} else {
-e = false;
-	}
-	control.Checked = e;
+	control.Checked = @var != 0;
 }
 
 internal static void GetControl(RadioButton control, sbyte* @var)
 {
-int e;
-	if (control.Checked) {
-e = 1;
-	} else {
-e = 0;
-	}
-	*@var = (sbyte)e;
+	*@var = (sbyte)(control.Checked ? 1 : 0);
 }
 
 internal static void ClearControl(ComboBox control)
@@ -238,13 +204,7 @@ internal static void GetControl(CheckBox control, bool* @var)
 
 internal static void SetControl(CheckBox control, sbyte @var)
 {
-bool e;
-	if (@var != 0) {
-e = true;
-	} else {
-e = false;
-	}
-	control.Checked = e;
+	control.Checked = @var != 0;
 }
 
 internal static void GetControl(CheckBox control, sbyte* @var)
@@ -254,8 +214,7 @@ internal static void GetControl(CheckBox control, sbyte* @var)
 
 internal static ulong ItemCount(CheckedListBox control)
 {
-ulong e = (ulong)control.Items.Count;
-	return e;
+	return (ulong)control.Items.Count;
 }
 
 internal static void AddItem(CheckedListBox control, std.bq* @var)
@@ -273,14 +232,14 @@ internal static void SetControl(CheckedListBox control, std.iq* @var)
 if (ItemCount(control) == 0ul) {
 	return;
 	}
-ulong s;
+ulong count;
 	if (ItemCount(control) < FlagListSize(@var)) {
-s = ItemCount(control);
+count = ItemCount(control);
 	} else {
-s = FlagListSize(@var);
+count = FlagListSize(@var);
 	}
-	for (ulong e = 0ul; e < s; e++) {
-	control.SetItemChecked((int)e, *FlagListItem(@var, e) != 0);
+	for (ulong i = 0ul; i < count; i++) {
+	control.SetItemChecked((int)i, *FlagListItem(@var, i) != 0);
 	}
 }
 
@@ -289,29 +248,28 @@ internal static void GetControl(CheckedListBox control, std.iq* @var)
 if (ItemCount(control) == 0ul) {
 	return;
 	}
-ulong r;
+ulong count;
 	if (ItemCount(control) < FlagListSize(@var)) {
-r = ItemCount(control);
+count = ItemCount(control);
 	} else {
-r = FlagListSize(@var);
+count = FlagListSize(@var);
 	}
-	for (ulong e = 0ul; e < r; e++) {
-*FlagListAt(@var, e) = (sbyte)(control.GetItemChecked((int)e) ? 1 : 0);
+	for (ulong i = 0ul; i < count; i++) {
+*FlagListAt(@var, i) = (sbyte)(control.GetItemChecked((int)i) ? 1 : 0);
 	}
 }
 
 internal static void FillList(CheckedListBox control, std.im* list)
 {
 	ClearControl(control);
-	for (uint e = 0u; e < StringListSize(list); e++) {
-AddItem(control, StringListAt(list, (ulong)e));
+	for (uint i = 0u; i < StringListSize(list); i++) {
+AddItem(control, StringListAt(list, i));
 	}
 }
 
 internal static ulong ItemCount(ListBox control)
 {
-ulong e = (ulong)control.Items.Count;
-	return e;
+	return (ulong)control.Items.Count;
 }
 
 internal static void AddItem(ListBox control, std.bq* @var)
@@ -355,25 +313,13 @@ if (ItemCount(control) > @var) {
 internal static void SetControl(ListBox control, [MarshalAs(UnmanagedType.U1)] bool @var)
 {
 if (ItemCount(control) != 0ul) {
-int e;
-	if (@var) {
-e = 1;
-	} else {
-e = 0;
-	}
-	control.SelectedIndex = e;
+	control.SelectedIndex = @var ? 1 : 0;
 	}
 }
 
 internal static void GetControl(ListBox control, bool* @var)
 {
-bool e;
-	if (control.SelectedIndex != 0) {
-e = true;
-	} else {
-e = false;
-	}
-	*@var = e;
+	*@var = control.SelectedIndex != 0;
 }
 
 internal static void SetControl(ProgressBar control, int @var)
@@ -404,14 +350,12 @@ internal static void SetControl(DataGridView control, int col, int row, std.bq* 
 
 internal static int GridRowCount(DataGridView control)
 {
-int e = control.RowCount;
-	return e;
+	return control.RowCount;
 }
 
 internal static int GridColumnCount(DataGridView control)
 {
-int e = control.ColumnCount;
-	return e;
+	return control.ColumnCount;
 }
 
 internal static void FitGrid(DataGridView control)
@@ -419,18 +363,8 @@ internal static void FitGrid(DataGridView control)
 if (control.RowCount == 0) {
 	return;
 	}
-int e;
-		int r;
-		int s;
-		int t;
-		Size @as;
-Size by = control.Rows[0].Cells[0].Size;
-	t = by.Width;
-	@as = control.Rows[0].Cells[0].Size;
-	s = @as.Height;
-	r = control.Width / t;
-	e = control.Height / s;
-	SetGridSize(control, r, e);
+Size cell = control.Rows[0].Cells[0].Size;
+	SetGridSize(control, control.Width / cell.Width, control.Height / cell.Height);
 }
 
 internal static void FitGridToRange(DataGridView control, Innovative.SafeMemoryRange* Region)
@@ -438,36 +372,29 @@ internal static void FitGridToRange(DataGridView control, Innovative.SafeMemoryR
 if (control.RowCount == 0) {
 	return;
 	}
-int e;
-		int r;
-		int s;
-		int t;
-	Size @as = control.Rows[0].Cells[0].Size;
-	t = @as.Width;
-	s = control.Width / t;
-	r = s;
-	e = (int)(RangeSize((Innovative.gw*)Region) / (ulong)r);
-	if (e < 1) {
-e = 1;
-	}if (e * r < (int)RangeSize((Innovative.gw*)Region)) {
-e++;
+int cols = control.Width / control.Rows[0].Cells[0].Size.Width;
+	int rows = (int)(RangeSize((Innovative.gw*)Region) / (ulong)cols);
+	if (rows < 1) {
+rows = 1;
+	}if (rows * cols < (int)RangeSize((Innovative.gw*)Region)) {
+rows++;
 	}
-	SetGridSize(control, r, e);
+	SetGridSize(control, cols, rows);
 }
 
 internal static void ShowRange(DataGridView control, Innovative.SafeMemoryRange* Region, ulong offset, int @base)
 {
-	bwr(control, Region, offset, @base, true, false);
+	ShowRange(control, Region, offset, @base, true, false);
 }
 
 internal static void ShowMessage(std.bq* msg, std.bq* caption)
 {
-	_ = MessageBox.Show(ToManagedString(msg), ToManagedString(caption));
+	MessageBox.Show(ToManagedString(msg), ToManagedString(caption));
 }
 
 internal static void SetControl(Button control, std.bq* @var)
 {
-	((System.Windows.Forms.ButtonBase)control).Text = ToManagedString(@var);
+	control.Text = ToManagedString(@var);
 }
 
 internal static void SetTitle(Form form, std.bq* @var)
@@ -477,7 +404,7 @@ internal static void SetTitle(Form form, std.bq* @var)
 
 internal static void ExitApplication()
 {
-	global::System.Windows.Forms.Application.Exit();
+	Application.Exit();
 }
 
 internal static void EnableControl(ComboBox control, [MarshalAs(UnmanagedType.U1)] bool state)
