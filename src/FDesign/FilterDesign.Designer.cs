@@ -4,8 +4,7 @@ namespace FDesign
     {
         private string getData()
         {
-            string data = null;
-            data = string.Empty;
+            string data = string.Empty;
             data += this.textBoxAmpPassFOF1.Name + " " + this.textBoxAmpPassFOF1.Text + "\r\n";
 
             data += this.textBoxFreqPassFOF1.Name + " " + this.textBoxFreqPassFOF1.Text + "\r\n";

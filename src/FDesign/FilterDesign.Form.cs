@@ -11,7 +11,7 @@ namespace FDesign
             InitializeComponent();
         }
 
-        private void dkg()
+        private void DisposeComponents()
         {
             if (components != null)
             {
@@ -52,11 +52,10 @@ namespace FDesign
         private void loadPreset(string S)
         {
             int i;
-            string[] SS = null;
             char[] b = { '\r', '\n' };
             // Splitting on CR and LF separately leaves an empty entry between each CRLF pair,
             // which the loop skips.
-            SS = S.Split(b);
+            string[] SS = S.Split(b);
 
             for (i = 0; i < SS.Length; i++)
             {
@@ -75,7 +74,7 @@ namespace FDesign
             {
                 if (disposing)
                 {
-                    dkg();
+                    DisposeComponents();
                 }
             }
             finally

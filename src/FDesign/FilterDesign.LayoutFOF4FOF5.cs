@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Win32;
 namespace FDesign
 {
   public partial class FilterDesign : Form
@@ -13,11 +12,11 @@ namespace FDesign
 		/// </summary>
 		private void InitializeComponentPart3()
 		{
-      this.groupBox23.Controls.Add((System.Windows.Forms.Control) this.label86);
+      this.groupBox23.Controls.Add(this.label86);
 
-      this.groupBox23.Controls.Add((System.Windows.Forms.Control) this.textBoxScalingNumFOF4);
+      this.groupBox23.Controls.Add(this.textBoxScalingNumFOF4);
 
-      this.groupBox23.Controls.Add((System.Windows.Forms.Control) this.textBoxScalingDenFOF4);
+      this.groupBox23.Controls.Add(this.textBoxScalingDenFOF4);
 
       this.groupBox23.Location = new System.Drawing.Point(6, 19);
 
@@ -287,35 +286,35 @@ namespace FDesign
 
       this.checkBoxUseFOF4.CheckedChanged += new System.EventHandler(this.checkBoxUseLaser4_CheckedChanged);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.label99);
+      this.groupBox24.Controls.Add(this.label99);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.label100);
+      this.groupBox24.Controls.Add(this.label100);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.textBoxSampleFreqFOF4);
+      this.groupBox24.Controls.Add(this.textBoxSampleFreqFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.buttonCalcDigitalFOF4);
+      this.groupBox24.Controls.Add(this.buttonCalcDigitalFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.radioButtonHighpassFOF4);
+      this.groupBox24.Controls.Add(this.radioButtonHighpassFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.radioButtonLowpassFOF4);
+      this.groupBox24.Controls.Add(this.radioButtonLowpassFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.buttonCalcAnalogFOF4);
+      this.groupBox24.Controls.Add(this.buttonCalcAnalogFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.label101);
+      this.groupBox24.Controls.Add(this.label101);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.label102);
+      this.groupBox24.Controls.Add(this.label102);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.label103);
+      this.groupBox24.Controls.Add(this.label103);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.label104);
+      this.groupBox24.Controls.Add(this.label104);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.textBoxAmpPassFOF4);
+      this.groupBox24.Controls.Add(this.textBoxAmpPassFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.textBoxFreqPassFOF4);
+      this.groupBox24.Controls.Add(this.textBoxFreqPassFOF4);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.textBox26);
+      this.groupBox24.Controls.Add(this.textBox26);
 
-      this.groupBox24.Controls.Add((System.Windows.Forms.Control) this.textBoxFreqStopFOF4);
+      this.groupBox24.Controls.Add(this.textBoxFreqStopFOF4);
 
       this.groupBox24.Location = new System.Drawing.Point(6, 19);
 
@@ -519,7 +518,7 @@ namespace FDesign
 
       this.textBoxFreqStopFOF4.TextChanged += new System.EventHandler(this.TextChangedEventHandlerFOF4);
 
-      this.tabPageFOF5.Controls.Add((System.Windows.Forms.Control) this.groupBox26);
+      this.tabPageFOF5.Controls.Add(this.groupBox26);
 
       this.tabPageFOF5.Location = new System.Drawing.Point(4, 22);
 
@@ -535,11 +534,11 @@ namespace FDesign
 
       this.tabPageFOF5.UseVisualStyleBackColor = true;
 
-      this.groupBox26.Controls.Add((System.Windows.Forms.Control) this.groupBox27);
+      this.groupBox26.Controls.Add(this.groupBox27);
 
-      this.groupBox26.Controls.Add((System.Windows.Forms.Control) this.groupBox28);
+      this.groupBox26.Controls.Add(this.groupBox28);
 
-      this.groupBox26.Controls.Add((System.Windows.Forms.Control) this.groupBox31);
+      this.groupBox26.Controls.Add(this.groupBox31);
 
       this.groupBox26.Location = new System.Drawing.Point(6, 6);
 
@@ -553,27 +552,27 @@ namespace FDesign
 
       this.groupBox26.Text = "First order filter 5 (FOF5)";
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.label176);
+      this.groupBox27.Controls.Add(this.label176);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.label175);
+      this.groupBox27.Controls.Add(this.label175);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.buttonDigitalFilterV2FOF5);
+      this.groupBox27.Controls.Add(this.buttonDigitalFilterV2FOF5);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.label109);
+      this.groupBox27.Controls.Add(this.label109);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.label110);
+      this.groupBox27.Controls.Add(this.label110);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.label111);
+      this.groupBox27.Controls.Add(this.label111);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.label112);
+      this.groupBox27.Controls.Add(this.label112);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.textBoxB1_FOF5);
+      this.groupBox27.Controls.Add(this.textBoxB1_FOF5);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.textBoxB2_FOF5);
+      this.groupBox27.Controls.Add(this.textBoxB2_FOF5);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.textBoxA1_FOF5);
+      this.groupBox27.Controls.Add(this.textBoxA1_FOF5);
 
-      this.groupBox27.Controls.Add((System.Windows.Forms.Control) this.textBoxA2_FOF5);
+      this.groupBox27.Controls.Add(this.textBoxA2_FOF5);
 
       this.groupBox27.Location = new System.Drawing.Point(6, 263);
 
@@ -713,27 +712,27 @@ namespace FDesign
 
       this.textBoxA2_FOF5.TextChanged += new System.EventHandler(this.TextChangedEventHandlerFOF5);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.textBoxGainFOF5);
+      this.groupBox28.Controls.Add(this.textBoxGainFOF5);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.textBoxDenDel1FOF5);
+      this.groupBox28.Controls.Add(this.textBoxDenDel1FOF5);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.groupBox29);
+      this.groupBox28.Controls.Add(this.groupBox29);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.textBoxNumDel1FOF5);
+      this.groupBox28.Controls.Add(this.textBoxNumDel1FOF5);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.label121);
+      this.groupBox28.Controls.Add(this.label121);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.label122);
+      this.groupBox28.Controls.Add(this.label122);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.label123);
+      this.groupBox28.Controls.Add(this.label123);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.label124);
+      this.groupBox28.Controls.Add(this.label124);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.label125);
+      this.groupBox28.Controls.Add(this.label125);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.label126);
+      this.groupBox28.Controls.Add(this.label126);
 
-      this.groupBox28.Controls.Add((System.Windows.Forms.Control) this.checkBoxUseFOF5);
+      this.groupBox28.Controls.Add(this.checkBoxUseFOF5);
 
       this.groupBox28.Location = new System.Drawing.Point(6, 343);
 
@@ -763,25 +762,25 @@ namespace FDesign
 
       this.textBoxDenDel1FOF5.TabIndex = 28;
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.groupBox30);
+      this.groupBox29.Controls.Add(this.groupBox30);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.label115);
+      this.groupBox29.Controls.Add(this.label115);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.textBoxDenDel1TcFOF5);
+      this.groupBox29.Controls.Add(this.textBoxDenDel1TcFOF5);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.label116);
+      this.groupBox29.Controls.Add(this.label116);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.label117);
+      this.groupBox29.Controls.Add(this.label117);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.label118);
+      this.groupBox29.Controls.Add(this.label118);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.textBoxNumGainTcFOF5);
+      this.groupBox29.Controls.Add(this.textBoxNumGainTcFOF5);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.label119);
+      this.groupBox29.Controls.Add(this.label119);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.label120);
+      this.groupBox29.Controls.Add(this.label120);
 
-      this.groupBox29.Controls.Add((System.Windows.Forms.Control) this.textBoxNumDel1TcFOF5);
+      this.groupBox29.Controls.Add(this.textBoxNumDel1TcFOF5);
 
       this.groupBox29.Location = new System.Drawing.Point(6, 92);
 
@@ -795,13 +794,13 @@ namespace FDesign
 
       this.groupBox29.Text = "With scaling, integer form";
 
-      this.groupBox30.Controls.Add((System.Windows.Forms.Control) this.label113);
+      this.groupBox30.Controls.Add(this.label113);
 
-      this.groupBox30.Controls.Add((System.Windows.Forms.Control) this.label114);
+      this.groupBox30.Controls.Add(this.label114);
 
-      this.groupBox30.Controls.Add((System.Windows.Forms.Control) this.textBoxScalingNumFOF5);
+      this.groupBox30.Controls.Add(this.textBoxScalingNumFOF5);
 
-      this.groupBox30.Controls.Add((System.Windows.Forms.Control) this.textBoxScalingDenFOF5);
+      this.groupBox30.Controls.Add(this.textBoxScalingDenFOF5);
 
       this.groupBox30.Location = new System.Drawing.Point(6, 19);
 
@@ -1055,35 +1054,35 @@ namespace FDesign
 
       this.checkBoxUseFOF5.CheckedChanged += new System.EventHandler(this.checkBoxUseLaser5_CheckedChanged);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.label127);
+      this.groupBox31.Controls.Add(this.label127);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.label128);
+      this.groupBox31.Controls.Add(this.label128);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.textBoxSampleFreqFOF5);
+      this.groupBox31.Controls.Add(this.textBoxSampleFreqFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.buttonCalcDigitalFOF5);
+      this.groupBox31.Controls.Add(this.buttonCalcDigitalFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.radioButtonHighpassFOF5);
+      this.groupBox31.Controls.Add(this.radioButtonHighpassFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.radioButtonLowpassFOF5);
+      this.groupBox31.Controls.Add(this.radioButtonLowpassFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.buttonCalcAnalogFOF5);
+      this.groupBox31.Controls.Add(this.buttonCalcAnalogFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.label129);
+      this.groupBox31.Controls.Add(this.label129);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.label130);
+      this.groupBox31.Controls.Add(this.label130);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.label131);
+      this.groupBox31.Controls.Add(this.label131);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.label132);
+      this.groupBox31.Controls.Add(this.label132);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.textBoxAmpPassFOF5);
+      this.groupBox31.Controls.Add(this.textBoxAmpPassFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.textBoxFreqPassFOF5);
+      this.groupBox31.Controls.Add(this.textBoxFreqPassFOF5);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.textBox31);
+      this.groupBox31.Controls.Add(this.textBox31);
 
-      this.groupBox31.Controls.Add((System.Windows.Forms.Control) this.textBoxFreqStopFOF5);
+      this.groupBox31.Controls.Add(this.textBoxFreqStopFOF5);
 
       this.groupBox31.Location = new System.Drawing.Point(6, 19);
 
@@ -1287,7 +1286,7 @@ namespace FDesign
 
       this.textBoxFreqStopFOF5.TextChanged += new System.EventHandler(this.TextChangedEventHandlerFOF5);
 
-      this.tabPageFOF6.Controls.Add((System.Windows.Forms.Control) this.groupBox32);
+      this.tabPageFOF6.Controls.Add(this.groupBox32);
 
       this.tabPageFOF6.Location = new System.Drawing.Point(4, 22);
 
@@ -1303,11 +1302,11 @@ namespace FDesign
 
       this.tabPageFOF6.UseVisualStyleBackColor = true;
 
-      this.groupBox32.Controls.Add((System.Windows.Forms.Control) this.groupBox33);
+      this.groupBox32.Controls.Add(this.groupBox33);
 
-      this.groupBox32.Controls.Add((System.Windows.Forms.Control) this.groupBox34);
+      this.groupBox32.Controls.Add(this.groupBox34);
 
-      this.groupBox32.Controls.Add((System.Windows.Forms.Control) this.groupBox37);
+      this.groupBox32.Controls.Add(this.groupBox37);
 
       this.groupBox32.Location = new System.Drawing.Point(6, 6);
 
@@ -1321,27 +1320,27 @@ namespace FDesign
 
       this.groupBox32.Text = "First order filter 6 (FOF6)";
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.label178);
+      this.groupBox33.Controls.Add(this.label178);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.label177);
+      this.groupBox33.Controls.Add(this.label177);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.buttonDigitalFilterV2FOF6);
+      this.groupBox33.Controls.Add(this.buttonDigitalFilterV2FOF6);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.label133);
+      this.groupBox33.Controls.Add(this.label133);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.label134);
+      this.groupBox33.Controls.Add(this.label134);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.label135);
+      this.groupBox33.Controls.Add(this.label135);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.label136);
+      this.groupBox33.Controls.Add(this.label136);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.textBoxB1_FOF6);
+      this.groupBox33.Controls.Add(this.textBoxB1_FOF6);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.textBoxB2_FOF6);
+      this.groupBox33.Controls.Add(this.textBoxB2_FOF6);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.textBoxA1_FOF6);
+      this.groupBox33.Controls.Add(this.textBoxA1_FOF6);
 
-      this.groupBox33.Controls.Add((System.Windows.Forms.Control) this.textBoxA2_FOF6);
+      this.groupBox33.Controls.Add(this.textBoxA2_FOF6);
 
       this.groupBox33.Location = new System.Drawing.Point(6, 263);
 
@@ -1481,27 +1480,27 @@ namespace FDesign
 
       this.textBoxA2_FOF6.TextChanged += new System.EventHandler(this.TextChangedEventHandlerFOF6);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.groupBox35);
+      this.groupBox34.Controls.Add(this.groupBox35);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.textBoxNumDel1FOF6);
+      this.groupBox34.Controls.Add(this.textBoxNumDel1FOF6);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.label145);
+      this.groupBox34.Controls.Add(this.label145);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.label146);
+      this.groupBox34.Controls.Add(this.label146);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.textBoxGainFOF6);
+      this.groupBox34.Controls.Add(this.textBoxGainFOF6);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.label147);
+      this.groupBox34.Controls.Add(this.label147);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.label148);
+      this.groupBox34.Controls.Add(this.label148);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.label149);
+      this.groupBox34.Controls.Add(this.label149);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.textBoxDenDel1FOF6);
+      this.groupBox34.Controls.Add(this.textBoxDenDel1FOF6);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.label150);
+      this.groupBox34.Controls.Add(this.label150);
 
-      this.groupBox34.Controls.Add((System.Windows.Forms.Control) this.checkBoxUseFOF6);
+      this.groupBox34.Controls.Add(this.checkBoxUseFOF6);
 
       this.groupBox34.Location = new System.Drawing.Point(6, 343);
 
@@ -1515,25 +1514,25 @@ namespace FDesign
 
       this.groupBox34.Text = "Digital form";
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.groupBox36);
+      this.groupBox35.Controls.Add(this.groupBox36);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.label139);
+      this.groupBox35.Controls.Add(this.label139);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.textBoxDenDel1TcFOF6);
+      this.groupBox35.Controls.Add(this.textBoxDenDel1TcFOF6);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.label140);
+      this.groupBox35.Controls.Add(this.label140);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.label141);
+      this.groupBox35.Controls.Add(this.label141);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.label142);
+      this.groupBox35.Controls.Add(this.label142);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.textBoxNumGainTcFOF6);
+      this.groupBox35.Controls.Add(this.textBoxNumGainTcFOF6);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.label143);
+      this.groupBox35.Controls.Add(this.label143);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.label144);
+      this.groupBox35.Controls.Add(this.label144);
 
-      this.groupBox35.Controls.Add((System.Windows.Forms.Control) this.textBoxNumDel1TcFOF6);
+      this.groupBox35.Controls.Add(this.textBoxNumDel1TcFOF6);
 
       this.groupBox35.Location = new System.Drawing.Point(6, 92);
 
@@ -1547,13 +1546,13 @@ namespace FDesign
 
       this.groupBox35.Text = "With scaling, integer form";
 
-      this.groupBox36.Controls.Add((System.Windows.Forms.Control) this.label137);
+      this.groupBox36.Controls.Add(this.label137);
 
-      this.groupBox36.Controls.Add((System.Windows.Forms.Control) this.label138);
+      this.groupBox36.Controls.Add(this.label138);
 
-      this.groupBox36.Controls.Add((System.Windows.Forms.Control) this.textBoxScalingNumFOF6);
+      this.groupBox36.Controls.Add(this.textBoxScalingNumFOF6);
 
-      this.groupBox36.Controls.Add((System.Windows.Forms.Control) this.textBoxScalingDenFOF6);
+      this.groupBox36.Controls.Add(this.textBoxScalingDenFOF6);
 
       this.groupBox36.Location = new System.Drawing.Point(6, 19);
 

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using MeasurementCard;
-using System.IO;
 
 namespace FDesign
 {

@@ -1,6 +1,4 @@
-using Microsoft.Win32;
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -72,7 +72,7 @@ namespace FDesign
             double[] c = AnalogDesign(n, w => w);
             if (c == null)
                 return;
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < Coefficients.Length; i++)
                 Box("textBox" + Coefficients[i] + "_FOF", n).Text = c[i].ToString();
         }
 
@@ -89,7 +89,7 @@ namespace FDesign
         private void DigitalFilterV2(int n)
         {
             double[] c = new double[4];
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < Coefficients.Length; i++)
                 if (!Read(n, "textBox" + Coefficients[i] + "_FOF", Coefficients[i], out c[i]))
                     return;
             double fs;
