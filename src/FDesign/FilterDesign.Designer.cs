@@ -662,7 +662,7 @@ namespace FDesign
         private System.Windows.Forms.TextBox textBoxFreqPassFOF6;
         private System.Windows.Forms.TextBox textBox48;
         private System.Windows.Forms.TextBox textBoxFreqStopFOF6;
-        private System.Windows.Forms.Button buttonLaserLoadToCard;
+        private System.Windows.Forms.Button buttonLoadToCard;
         private System.Windows.Forms.TextBox FDLog;
         private System.Windows.Forms.TabControl tabControl2;
         private System.Windows.Forms.TabPage tabPagePaths;

@@ -45,7 +45,7 @@ namespace FDesign
 		// FOF1 control
 		//======================================================================================
 
-		private void checkBoxUseLaser1_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBoxUseFOF1_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Make the delay box state is the same as the checkbox
 			bool ch = this.checkBoxUseFOF1.Checked;
@@ -73,7 +73,7 @@ namespace FDesign
 			textBoxCalcPhaseLeadLagPassFOF1_TextChanged(this, new EventArgs());
 		}
 
-		private void checkBoxUseLaser2_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBoxUseFOF2_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Make the delay box state is the same as the checkbox
 			bool ch = this.checkBoxUseFOF2.Checked;
@@ -89,7 +89,7 @@ namespace FDesign
 				this.tabPageFOF2.Text = "_FOF2";
 		}
 
-		private void checkBoxUseLaser3_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBoxUseFOF3_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Make the delay box state is the same as the checkbox
 			bool ch = this.checkBoxUseFOF3.Checked;
@@ -105,7 +105,7 @@ namespace FDesign
 				this.tabPageFOF3.Text = "_FOF3";
 		}
 
-		private void checkBoxUseLaser4_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBoxUseFOF4_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Make the delay box state is the same as the checkbox
 			bool ch = this.checkBoxUseFOF4.Checked;
@@ -121,7 +121,7 @@ namespace FDesign
 				this.tabPageFOF4.Text = "_FOF4";
 		}
 
-		private void checkBoxUseLaser5_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBoxUseFOF5_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Make the delay box state is the same as the checkbox
 			bool ch = this.checkBoxUseFOF5.Checked;
@@ -137,7 +137,7 @@ namespace FDesign
 				this.tabPageFOF5.Text = "_FOF5";
 		}
 
-		private void checkBoxUseLaser6_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBoxUseFOF6_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Make the delay box state is the same as the checkbox
 			bool ch = this.checkBoxUseFOF6.Checked;

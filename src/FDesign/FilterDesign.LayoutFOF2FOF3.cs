@@ -319,7 +319,7 @@ namespace FDesign {
             this.checkBoxUseFOF2.TabIndex = 8;
             this.checkBoxUseFOF2.Text = "Use";
             this.checkBoxUseFOF2.UseVisualStyleBackColor = true;
-            this.checkBoxUseFOF2.CheckedChanged += new EventHandler(this.checkBoxUseLaser2_CheckedChanged);
+            this.checkBoxUseFOF2.CheckedChanged += new EventHandler(this.checkBoxUseFOF2_CheckedChanged);
 
             this.groupBox9.Controls.Add(this.label17);
             this.groupBox9.Controls.Add(this.label33);
@@ -751,7 +751,7 @@ namespace FDesign {
             this.checkBoxUseFOF3.TabIndex = 8;
             this.checkBoxUseFOF3.Text = "Use";
             this.checkBoxUseFOF3.UseVisualStyleBackColor = true;
-            this.checkBoxUseFOF3.CheckedChanged += new EventHandler(this.checkBoxUseLaser3_CheckedChanged);
+            this.checkBoxUseFOF3.CheckedChanged += new EventHandler(this.checkBoxUseFOF3_CheckedChanged);
 
             this.groupBox14.Controls.Add(this.label55);
             this.groupBox14.Controls.Add(this.label56);

@@ -284,7 +284,7 @@ namespace FDesign
 
       this.checkBoxUseFOF4.UseVisualStyleBackColor = true;
 
-      this.checkBoxUseFOF4.CheckedChanged += new System.EventHandler(this.checkBoxUseLaser4_CheckedChanged);
+      this.checkBoxUseFOF4.CheckedChanged += new System.EventHandler(this.checkBoxUseFOF4_CheckedChanged);
 
       this.groupBox24.Controls.Add(this.label99);
 
@@ -1052,7 +1052,7 @@ namespace FDesign
 
       this.checkBoxUseFOF5.UseVisualStyleBackColor = true;
 
-      this.checkBoxUseFOF5.CheckedChanged += new System.EventHandler(this.checkBoxUseLaser5_CheckedChanged);
+      this.checkBoxUseFOF5.CheckedChanged += new System.EventHandler(this.checkBoxUseFOF5_CheckedChanged);
 
       this.groupBox31.Controls.Add(this.label127);
 

@@ -20,7 +20,7 @@ namespace FDesign
             this.checkBoxUseFOF6.TabIndex = 8;
             this.checkBoxUseFOF6.Text = "Use";
             this.checkBoxUseFOF6.UseVisualStyleBackColor = true;
-            this.checkBoxUseFOF6.CheckedChanged += new System.EventHandler(this.checkBoxUseLaser6_CheckedChanged);
+            this.checkBoxUseFOF6.CheckedChanged += new System.EventHandler(this.checkBoxUseFOF6_CheckedChanged);
             // 
             // groupBox37
             // 
@@ -186,15 +186,15 @@ namespace FDesign
             this.textBoxFreqStopFOF6.TabIndex = 5;
             this.textBoxFreqStopFOF6.TextChanged += new System.EventHandler(this.TextChangedEventHandlerFOF6);
             // 
-            // buttonLaserLoadToCard
+            // buttonLoadToCard
             // 
-            this.buttonLaserLoadToCard.Location = new System.Drawing.Point(416, 19);
-            this.buttonLaserLoadToCard.Name = "buttonLaserLoadToCard";
-            this.buttonLaserLoadToCard.Size = new System.Drawing.Size(75, 23);
-            this.buttonLaserLoadToCard.TabIndex = 22;
-            this.buttonLaserLoadToCard.Text = "Load to card";
-            this.buttonLaserLoadToCard.UseVisualStyleBackColor = true;
-            this.buttonLaserLoadToCard.Click += new System.EventHandler(this.buttonLaserLoadToCard_Click);
+            this.buttonLoadToCard.Location = new System.Drawing.Point(416, 19);
+            this.buttonLoadToCard.Name = "buttonLoadToCard";
+            this.buttonLoadToCard.Size = new System.Drawing.Size(75, 23);
+            this.buttonLoadToCard.TabIndex = 22;
+            this.buttonLoadToCard.Text = "Load to card";
+            this.buttonLoadToCard.UseVisualStyleBackColor = true;
+            this.buttonLoadToCard.Click += new System.EventHandler(this.buttonLoadToCard_Click);
             // 
             // FDLog
             // 

@@ -568,7 +568,7 @@ namespace FDesign
 			//groupBox38
 			//
 			this.groupBox38.BackColor = System.Drawing.SystemColors.Window;
-			this.groupBox38.Controls.Add(this.buttonLaserLoadToCard);
+			this.groupBox38.Controls.Add(this.buttonLoadToCard);
 			this.groupBox38.Location = new System.Drawing.Point(339, 560);
 			this.groupBox38.Name = "groupBox38";
 			this.groupBox38.Size = new System.Drawing.Size(523, 55);

@@ -82,7 +82,7 @@ namespace FDesign
             Log("Preset " + preset + " loaded from " + file);
         }
 
-        private unsafe void buttonLaserLoadToCard_Click(object sender, EventArgs e)
+        private unsafe void buttonLoadToCard_Click(object sender, EventArgs e)
         {
             string[] boxes = { "textBoxScalingNumFOF", "textBoxScalingDenFOF", "textBoxNumGainTcFOF", "textBoxNumDel1TcFOF", "textBoxDenDel1TcFOF" };
             uint[] data = new uint[44];

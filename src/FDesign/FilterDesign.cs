@@ -353,7 +353,7 @@ namespace FDesign
       this.textBoxFreqPassFOF6 = new System.Windows.Forms.TextBox();
       this.textBox48 = new System.Windows.Forms.TextBox();
       this.textBoxFreqStopFOF6 = new System.Windows.Forms.TextBox();
-      this.buttonLaserLoadToCard = new System.Windows.Forms.Button();
+      this.buttonLoadToCard = new System.Windows.Forms.Button();
       this.FDLog = new System.Windows.Forms.TextBox();
       this.tabControl2 = new System.Windows.Forms.TabControl();
       this.tabPagePaths = new System.Windows.Forms.TabPage();
@@ -962,7 +962,7 @@ namespace FDesign
       this.checkBoxUseFOF1.TabIndex = 8;
       this.checkBoxUseFOF1.Text = "Use";
       this.checkBoxUseFOF1.UseVisualStyleBackColor = true;
-      this.checkBoxUseFOF1.CheckedChanged += new System.EventHandler(this.checkBoxUseLaser1_CheckedChanged);
+      this.checkBoxUseFOF1.CheckedChanged += new System.EventHandler(this.checkBoxUseFOF1_CheckedChanged);
       // 
       // groupBox42
       // 

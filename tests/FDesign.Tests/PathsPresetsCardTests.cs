@@ -110,7 +110,7 @@ namespace FDesign.Tests
                 w.Click("checkBoxUseFOF2");
                 w.Click("radioButtonFOF2_ADC1");
                 w.Click("radioButtonDAC1_FOF2");
-                w.Click("buttonLaserLoadToCard");
+                w.Click("buttonLoadToCard");
 
                 uint[] expected = new uint[44];
                 expected[6] = 1;
@@ -135,7 +135,7 @@ namespace FDesign.Tests
                 int calls = 0;
                 w.Form.OnLoadCoeffs += data => calls++;
                 w.Click("checkBoxUseFOF4");
-                w.Click("buttonLaserLoadToCard");
+                w.Click("buttonLoadToCard");
                 Assert.Equal(0, calls);
                 Assert.Contains("FOF4: calculate its digital filter before loading to card", w.Log);
             }
