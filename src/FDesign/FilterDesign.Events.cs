@@ -63,7 +63,7 @@ namespace FDesign
 
 		private void radioButtonPLeadLagFOF1_CheckedChanged(object sender, System.EventArgs e)
 		{
-			RadioButton rb = (RadioButton)sender;					
+			RadioButton rb = (RadioButton)sender;
 			// The stop amplitude stays disabled in both radio states; only the stop frequency
 			// follows the selection.
 			textBoxAmpStopFOF1.Enabled = false;
